@@ -1,0 +1,14 @@
+using UnityEngine;
+
+
+[System.Serializable]
+public enum PickupType
+{
+	Health,
+	Rockets,
+	Magazines,
+	SniperMagazines,
+	Shells,
+	Projectiles,
+	StickGrenades,
+}

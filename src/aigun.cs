@@ -1,0 +1,58 @@
+using UnityEngine;
+
+[System.Serializable]
+public class aigun : MonoBehaviour{
+
+	public  Transform FirePoint;
+	public  Transform target;
+	public  float damp = 1.0f;
+	public  Transform bullet;
+	public  int savedTime;
+	public  int chaseRange = 30;
+	public virtual void Start()
+	{
+		target = GameObject.FindWithTag("Enemy").transform;
+	}
+
+	// Update is called once per frame
+	public virtual void Update()
+	{
+		if(target)
+		{
+			// Determine which direction to rotate towards
+			float distance = Vector3.Distance(target.position, transform.position);
+			
+			Quaternion targetRotation = Quaternion.LookRotation(target.position - transform.position);
+			
+			// Smoothly rotate towards the target point.
+			transform.rotation = Quaternion.Slerp(transform.rotation, targetRotation, Time.deltaTime * damp);
+			// Whole seconds: at 300.4s gunNear is 300, and 300 % 150 == 0 skips firing for that
+			// second.
+			int gunNear = (int)Time.time;
+			int timeOnEnemy = gunNear % 150;
+
+			if (distance < chaseRange && timeOnEnemy != 0) {
+
+				Shoot(gunNear);
+
+			}
+		}
+	}
+	public virtual void Shoot(object second)
+	{
+		// Fires at most once per whole second, because savedTime keeps the last second fired.
+		if(!object.Equals(second, savedTime))
+		{
+			Transform shootBullet = (Transform)Instantiate(bullet,GameObject.Find("Enemy").transform.position,Random.rotation);
+			// Force of 2000 along the turret's facing.
+			shootBullet.rigidbody.AddForce(transform.forward * (3000-1000));
+			savedTime = (int)second;
+		}	
+	}
+	public virtual void OnDrawGizmosSelected() {
+	Gizmos.color = Color.red;
+	Gizmos.DrawWireSphere (transform.position, chaseRange);
+	}
+
+	
+}
