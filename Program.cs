@@ -2,8 +2,8 @@
 using System;
 using UnityEngine;
 
-new GameObject { name = "Enemy", tag = "Enemy" }.transform.position = new Vector3(Array.ConvertAll(args, float.Parse));
-aigun gun = new() { bullet = new() };
+new GameObject { tag = "Enemy" }.transform.position = new Vector3(Array.ConvertAll(args, float.Parse));
+aigun gun = new() { bullet = new(), FirePoint = new() };
 gun.Start();
 for (Time.deltaTime = 0.5f; Time.time < 5; Time.time += Time.deltaTime)
 {

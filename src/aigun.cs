@@ -11,7 +11,7 @@ public class aigun : MonoBehaviour{
 	public  int chaseRange = 30;
 	public virtual void Start()
 	{
-		target = GameObject.FindWithTag("Enemy").transform;
+		target = GameObject.FindWithTag("Enemy")?.transform;
 	}
 
 	// Update is called once per frame
@@ -43,7 +43,7 @@ public class aigun : MonoBehaviour{
 		// Fires at most once per whole second, because savedTime keeps the last second fired.
 		if(!object.Equals(second, savedTime))
 		{
-			Transform shootBullet = (Transform)Instantiate(bullet,GameObject.Find("Enemy").transform.position,Random.rotation);
+			Transform shootBullet = (Transform)Instantiate(bullet,FirePoint.position,FirePoint.rotation);
 			// Force of 2000 along the turret's facing.
 			shootBullet.rigidbody.AddForce(transform.forward * (3000-1000));
 			savedTime = (int)second;

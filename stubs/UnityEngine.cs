@@ -17,10 +17,9 @@ public class Object
 public class GameObject : Object
 {
 	public static List<GameObject> scene = new();
-	public string name, tag;
+	public string tag;
 	public Transform transform = new();
 	public GameObject() => scene.Add(this);
-	public static GameObject Find(string name) => scene.Find(o => o.name == name);
 	public static GameObject FindWithTag(string tag) => scene.Find(o => o.tag == tag);
 }
 
@@ -50,12 +49,6 @@ public static class QuaternionExtensions
 }
 
 public static class Time { public static float time, deltaTime; }
-
-public static class Random
-{
-	public static Quaternion rotation => Quaternion.Normalize(new(Next(), Next(), Next(), Next()));
-	static float Next() => System.Random.Shared.NextSingle() - 0.5f;
-}
 
 public enum Color { clear, red }
 

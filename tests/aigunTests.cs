@@ -3,12 +3,12 @@ using Xunit;
 
 public class aigunTests
 {
-	aigun gun = new() { bullet = new() };
+	aigun gun = new() { bullet = new(), FirePoint = new() { position = Vector3.UnitY } };
 
 	public aigunTests()
 	{
 		GameObject.scene.Clear();
-		new GameObject { name = "Enemy", tag = "Enemy" }.transform.position = Vector3.UnitX;
+		new GameObject { tag = "Enemy" }.transform.position = Vector3.UnitX;
 		gun.Start();
 		Time.deltaTime = 1;
 	}
@@ -26,7 +26,8 @@ public class aigunTests
 		Update(1.5f);
 		Assert.Equal(1, gun.transform.forward.X, 3);
 		Transform bullet = GameObject.scene[1].transform;
-		Assert.Equal(Vector3.UnitX, bullet.position);
+		Assert.Equal(Vector3.UnitY, bullet.position);
+		Assert.Equal(Quaternion.Identity, bullet.rotation);
 		Assert.Equal(2000, bullet.rigidbody.force.X, 1);
 		Update(2);
 		Assert.Equal(3, GameObject.scene.Count);
