@@ -38,15 +38,15 @@ public class aigun : MonoBehaviour{
 			}
 		}
 	}
-	public virtual void Shoot(object second)
+	public virtual void Shoot(int second)
 	{
 		// Fires at most once per whole second, because savedTime keeps the last second fired.
-		if(!object.Equals(second, savedTime))
+		if(second != savedTime)
 		{
-			Transform shootBullet = (Transform)Instantiate(bullet,FirePoint.position,FirePoint.rotation);
+			Transform shootBullet = Instantiate(bullet,FirePoint.position,FirePoint.rotation);
 			// Force of 2000 along the turret's facing.
 			shootBullet.rigidbody.AddForce(transform.forward * (3000-1000));
-			savedTime = (int)second;
+			savedTime = second;
 		}	
 	}
 	public virtual void OnDrawGizmosSelected() {

@@ -10,8 +10,8 @@ public class Object
 {
 	public static implicit operator bool(Object o) => o is not null;
 
-	public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) =>
-		new GameObject { transform = new() { position = position, rotation = rotation, rigidbody = new() } }.transform;
+	public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object =>
+		(T)(Object)new GameObject { transform = new() { position = position, rotation = rotation, rigidbody = new() } }.transform;
 }
 
 public class GameObject : Object
