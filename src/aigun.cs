@@ -45,7 +45,7 @@ public class aigun : MonoBehaviour{
 		{
 			Transform shootBullet = Instantiate(bullet,FirePoint.position,FirePoint.rotation);
 			// Force of 2000 along the turret's facing.
-			shootBullet.rigidbody.AddForce(transform.forward * (3000-1000));
+			shootBullet.rigidbody.AddForce(transform.forward * 2000);
 			savedTime = second;
 		}	
 	}
