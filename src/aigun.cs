@@ -26,14 +26,14 @@ public class aigun : MonoBehaviour{
 			
 			// Smoothly rotate towards the target point.
 			transform.rotation = Quaternion.Slerp(transform.rotation, targetRotation, Time.deltaTime * damp);
-			// Whole seconds: at 300.4s gunNear is 300, and 300 % 150 == 0 skips firing for that
+			// Whole seconds: at 300.4s second is 300, and 300 % 150 == 0 skips firing for that
 			// second.
-			int gunNear = (int)Time.time;
-			int timeOnEnemy = gunNear % 150;
+			int second = (int)Time.time;
+			int secondInCycle = second % 150;
 
-			if (distance < chaseRange && timeOnEnemy != 0) {
+			if (distance < chaseRange && secondInCycle != 0) {
 
-				Shoot(gunNear);
+				Shoot(second);
 
 			}
 		}
